@@ -1,0 +1,4 @@
+public static class GameConstants
+{
+    public const string UnlockedLevel = "UnlockedLevel";
+}
